@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class camera_view1 : MonoBehaviour {
+
+	public static bool gyro_support;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class cat_script : MonoBehaviour {
+
+	//кот остановлен мячом.
+	public static bool mydeath;
+}

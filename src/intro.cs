@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class intro : MonoBehaviour {
+
+	public static bool start_intro;
+}
