@@ -29,7 +29,7 @@ while (!ball_script.caught_cat) {
 }
 Console.WriteLine ("caught, the card: " + string.Join (" | ", GUI.drawn));
 
-PlayerLoop.Tap (Screen.width / 2, Screen.height / 1.2f + 1);
+game.tap_card_button ();
 PlayerLoop.RunFrame (frame);
 string key = "cat_save_" + PlayerPrefs.GetFloat ("cat_find").ToString ("00");
 Console.WriteLine ("tap the card's button: " + key + (PlayerPrefs.HasKey (key) ? " saved" : " not saved") + ", balls left " + giroscope.poketball + ", interstitials shown " + AdmobVNTIS_Interstitial.interstitials_shown);

@@ -37,6 +37,11 @@ public class scene {
 		PlayerLoop.Tap (Screen.width / 2, Screen.height - Screen.width / 5 + Screen.width / 14);
 	}
 
+	//the caught-dog card's button stands in the lower part of the screen.
+	public void tap_card_button () {
+		PlayerLoop.Tap (Screen.width / 2, Screen.height / 1.2f + 1);
+	}
+
 	public string sound_playing () {
 		return sound.isPlaying ? sound.clip.name : "nothing";
 	}

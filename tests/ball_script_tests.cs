@@ -130,7 +130,7 @@ public class ball_script_tests {
 		Assert.Equal (new[] { collection, "button1" }, GUI.drawn.GetRange (5, 2));
 
 		int interstitials = AdmobVNTIS_Interstitial.interstitials_shown;
-		PlayerLoop.Tap (Screen.width / 2, Screen.height / 1.2f + 1);
+		game.tap_card_button ();
 		run (1f / 30);
 		Assert.True (PlayerPrefs.HasKey ("cat_save_" + dog.ToString ("00")));
 		Assert.False (ball_script.caught_cat);
@@ -148,7 +148,7 @@ public class ball_script_tests {
 			throw_ball ();
 			run (5.1f);
 			Assert.Equal ("cat" + dog.ToString ("00"), GUI.drawn[2]);
-			PlayerLoop.Tap (Screen.width / 2, Screen.height / 1.2f + 1);
+			game.tap_card_button ();
 			run (1f / 30);
 			Assert.True (PlayerPrefs.HasKey ("cat_save_" + dog.ToString ("00")));
 		}
