@@ -46,7 +46,7 @@ public class ball_script : MonoBehaviour {
 		AdmobVNTIS_Interstitial thisAdmob = AdmobVNTIS_Interstitial._get();
 
 		if (thisAdmob != null) {
-			thisAdmob.OnAdOpened += new AdmobVNTIS_Interstitial.listener(callThisMethodWhenAdOpened);
+			thisAdmob.OnAdOpened += callThisMethodWhenAdOpened;
 		}
 
 		spin_speed = 30; 
